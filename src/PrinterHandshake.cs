@@ -143,11 +143,14 @@ namespace NetSetting
         public bool StartSet(int commIndex)
         {
             _commandIndex = commIndex;
-            // With bSet true, timer1_Tick shows the "set" text and skips StartGet, because the
-            // transfer is already running.
+            // With bSet true, timer1_Tick skips StartGet, because the transfer is already running.
+            // The "set" text and the progress bar are shown here, before the worker starts, so a
+            // worker that fails at once keeps its failure text and Exit.
             bSet = true;
 
             System.Threading.Thread.CurrentThread.CurrentUICulture = cultureInfo;
+            SetProgressBar(true);
+            resultMsg.Text = rm.GetString("MsglangSetDataFromPrinter.Text");
             switch (_commandIndex)
             {
                 case 0:
@@ -1434,8 +1437,8 @@ namespace NetSetting
             SetProgressBar(false);
         }
         /// <summary>
-        /// Exit ends the dialog with Cancel. The button is hidden from the first timer tick until a
-        /// failure shows it again.
+        /// Exit ends the dialog with Cancel. The button is hidden from the start of the transfer
+        /// (the first timer tick for a get, StartSet for a set) until a failure shows it again.
         /// </summary>
         private void langExit_Click(object sender, EventArgs e)
         {
@@ -1446,20 +1449,15 @@ namespace NetSetting
 
         /// <summary>
         /// timer1 is enabled in InitializeComponent with a 50 ms interval and turns itself off on
-        /// the first tick, so this runs once. It swaps in the progress bar and, for a get, starts
-        /// the transfer from the UI thread.
+        /// the first tick, so this runs once. For a get it swaps in the progress bar and starts the
+        /// transfer from the UI thread.
         /// </summary>
         private void timer1_Tick(object sender, EventArgs e)
         {
             timer1.Enabled = false;
-            SetProgressBar(true);
-            if (bSet)
+            if (!bSet)
             {
-                string okMsg = rm.GetString("MsglangSetDataFromPrinter.Text");
-                resultMsg.Text = okMsg;
-            }
-            else
-            {
+                SetProgressBar(true);
                 string okMsg = rm.GetString("MsglangGetDataFromPrinter.Text");
                 resultMsg.Text = okMsg;
                 StartGet();
@@ -1979,9 +1977,13 @@ namespace NetSetting
             SetProgressBar(false);
         }
 
+        /// <summary>
+        /// Sends printerData[0] verbatim and reads no reply, the same USB write as restore
+        /// defaults.
+        /// </summary>
         private void SetPrinterCofigUSBHandshakeThread()
         {
- 
+            GotoDefaultCommandUSBHandshakeThread();
         }
 
         private System.ComponentModel.IContainer components = null;
