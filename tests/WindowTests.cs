@@ -249,10 +249,12 @@ namespace NetSetting.Tests
             Assert.Equal("10.0.0.25", Field<TextBox>("setSMTPIP").Text);
         }
 
-        [Fact]
-        public void DriverWritesConfigurationWithoutPassword()
+        [Theory]
+        [InlineData("langsetUSBPort")]
+        [InlineData("langsetDriver")]
+        public void UsbAndDriverWriteConfigurationWithoutPassword(string interfaceButton)
         {
-            Choose("langsetDriver");
+            Choose(interfaceButton);
             Field<TextBox>("configText").Text = "^XSET,SPEED,5";
             Click("langSetConfig");
             Ui.Eventually(() => printer["^XSET,SPEED"] == "5");
