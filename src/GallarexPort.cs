@@ -10,7 +10,7 @@ namespace NetSetting
     class GallarexPort
     {
         private PortType portType;
-        private Thread readThread;
+        private static Thread readThread;
         private string[] delimiter = new string[] { "\0" };
         private byte[] receiveData = new byte[2048];
 
@@ -43,8 +43,8 @@ namespace NetSetting
         public GallarexPort(string IPString, int portNo)
         {
             // SocketSDK holds one static connection, so building a new instance closes whatever
-            // port any earlier instance had open.
-            SocketSDK.SocketSDK.ClosePort();
+            // port any earlier instance had open, and stops its read thread.
+            ClosePort();
             SocketSDK.SocketSDK.NetworkIP = IPString;
             SocketSDK.SocketSDK.PortNo = portNo;
             portType = PortType.NetworkPort;

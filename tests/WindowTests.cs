@@ -233,6 +233,27 @@ namespace NetSetting.Tests
         }
 
         [Fact]
+        public void RepliesReachOnlyTheNewestPort()
+        {
+            GallarexPort earlier = new GallarexPort("127.0.0.1", printer.Port);
+            bool stale = false;
+            earlier.ReadPortEvent += delegate { stale = true; };
+            Assert.True(earlier.OpenPort());
+
+            GallarexPort newest = new GallarexPort("127.0.0.1", printer.Port);
+            string replies = "";
+            newest.ReadPortEvent += (sender, e) => replies += e.Message;
+            Assert.True(newest.OpenPort());
+            for (int sent = 1; sent <= 5; sent++)
+            {
+                newest.WritePort("~B\r\n");
+                Ui.Eventually(() => replies.Split(new string[] { Printer.FirmwareVersion }, StringSplitOptions.None).Length > sent || stale);
+            }
+            newest.ClosePort();
+            Assert.False(stale);
+        }
+
+        [Fact]
         public void UsbReadsNetworkSettingsAndAlertPaths()
         {
             Choose("langsetUSBPort");
