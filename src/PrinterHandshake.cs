@@ -1698,18 +1698,29 @@ namespace NetSetting
         }
 
         /// <summary>
-        /// printerData[0] is the firmware file path. File.Open with FileMode.Open opens the file
-        /// for reading and writing with no sharing. The file must exist, be writable and not be
-        /// open elsewhere, or the open throws on this thread.
+        /// printerData[0] is the firmware file path. The file is opened for reading only and may be
+        /// open in another program. A file that cannot be opened closes the port and gives the set
+        /// failure text.
         /// </summary>
         private void FWDownloadHandshakeThread()
         {
             if (SocketSDK.SocketSDK.OpenPort() == true)
             {
-                System.IO.BinaryReader br = new System.IO.BinaryReader(System.IO.File.Open(printerData[0], System.IO.FileMode.Open));
+                System.IO.BinaryReader br = null;
                 long Pos = 0;
-                long Len = br.BaseStream.Length;
+                long Len = 0;
                 bool writeError = false;
+                try
+                {
+                    br = new System.IO.BinaryReader(System.IO.File.Open(printerData[0], System.IO.FileMode.Open, System.IO.FileAccess.Read, System.IO.FileShare.ReadWrite));
+                    Len = br.BaseStream.Length;
+                }
+                catch (Exception)
+                {
+                    // file open error
+                    SocketSDK.SocketSDK.ClosePort();
+                    writeError = true;
+                }
 
                 // send data to printer
                 while (Pos < Len)
@@ -1760,59 +1771,61 @@ namespace NetSetting
         {
             if (printjob1.openport() == true)
             {
-                // The USB path first sends the text of printerData[0], which is the file path, and
-                // then the file contents.
-                if (QLabelSDK.PrintJob.SendStringToPrinter(printerData[0]) == false)
+                System.IO.BinaryReader br = null;
+                long Pos = 0;
+                long Len = 0;
+                bool writeError = false;
+                try
                 {
-                    printjob1.closeport();
+                    br = new System.IO.BinaryReader(System.IO.File.Open(printerData[0], System.IO.FileMode.Open, System.IO.FileAccess.Read, System.IO.FileShare.ReadWrite));
+                    Len = br.BaseStream.Length;
                 }
-                else
+                catch (Exception)
                 {
-                    System.IO.BinaryReader br = new System.IO.BinaryReader(System.IO.File.Open(printerData[0], System.IO.FileMode.Open));
-                    long Pos = 0;
-                    long Len = br.BaseStream.Length;
-                    bool writeError = false;
+                    // file open error
+                    printjob1.closeport();
+                    writeError = true;
+                }
 
-                    byte[] bytes;
-                    IntPtr InPtr;
-                    while (Pos < Len)
+                byte[] bytes;
+                IntPtr InPtr;
+                while (Pos < Len)
+                {
+                    // The file is sent in 5120-byte chunks; a 12000-byte file goes as 5120,
+                    // 5120 and 1760 bytes.
+                    bytes = br.ReadBytes(5120);
+                    
+                    if (bytes.Length == 0)   //EOF Id
                     {
-                        // The file is sent in 5120-byte chunks; a 12000-byte file goes as 5120,
-                        // 5120 and 1760 bytes.
-                        bytes = br.ReadBytes(5120);
-                        
-                        if (bytes.Length == 0)   //EOF Id
-                        {
-                            break;
-                        }
+                        break;
+                    }
 
-                        // Each chunk gets its own unmanaged copy, freed before the next read or on
-                        // failure.
-                        InPtr = System.Runtime.InteropServices.Marshal.AllocHGlobal(bytes.Length);
-                        System.Runtime.InteropServices.Marshal.Copy(bytes, 0, InPtr, bytes.Length);
+                    // Each chunk gets its own unmanaged copy, freed before the next read or on
+                    // failure.
+                    InPtr = System.Runtime.InteropServices.Marshal.AllocHGlobal(bytes.Length);
+                    System.Runtime.InteropServices.Marshal.Copy(bytes, 0, InPtr, bytes.Length);
 
-                        if (QLabelSDK.PrintJob.SendBuf(InPtr, bytes.Length) == 0)
-                        {
-                            System.Runtime.InteropServices.Marshal.FreeHGlobal(InPtr);
-                            printjob1.closeport();
-                            br.Close();
-                            writeError = true;
-                            break;
-                        }
-
+                    if (QLabelSDK.PrintJob.SendBuf(InPtr, bytes.Length) == 0)
+                    {
                         System.Runtime.InteropServices.Marshal.FreeHGlobal(InPtr);
-                        Pos += bytes.Length;
-                        this.progressBar.Text = Pos.ToString() + " / " + Len;
-                    }
-
-                    if (!writeError)
-                    {
-                        br.Close();
                         printjob1.closeport();
-
-                        this.DialogResult = System.Windows.Forms.DialogResult.OK;
-                        return;
+                        br.Close();
+                        writeError = true;
+                        break;
                     }
+
+                    System.Runtime.InteropServices.Marshal.FreeHGlobal(InPtr);
+                    Pos += bytes.Length;
+                    this.progressBar.Text = Pos.ToString() + " / " + Len;
+                }
+
+                if (!writeError)
+                {
+                    br.Close();
+                    printjob1.closeport();
+
+                    this.DialogResult = System.Windows.Forms.DialogResult.OK;
+                    return;
                 }
             }
 

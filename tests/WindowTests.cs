@@ -180,16 +180,49 @@ namespace NetSetting.Tests
             Ui.Eventually(() => printer["^XSET,ALIAS"] == "PRINTER");
         }
 
-        [Fact]
-        public void FirmwareFileIsSentWhole()
+        [Theory]
+        [InlineData("langsetLANPort")]
+        [InlineData("langsetUSBPort")]
+        public void FirmwareFileIsSentWholeWhileAnotherProgramReadsIt(string interfaceButton)
         {
+            Choose(interfaceButton);
             string file = Path.GetTempFileName();
             File.WriteAllBytes(file, new byte[20000]);
-            Field<TextBox>("fwFile").Text = file;
-            AnswerPassword("0000");
-            Click("langFWDownload");
-            Ui.Eventually(() => printer.LastConnectionBytes == 20000);
+            using (File.Open(file, FileMode.Open, FileAccess.Read, FileShare.Read))
+            {
+                Field<TextBox>("fwFile").Text = file;
+                if (interfaceButton == "langsetLANPort")
+                    AnswerPassword("0000");
+                Click("langFWDownload");
+                Ui.Eventually(() => console.ToString().Contains("connection closed: 20000 bytes"));
+            }
             File.Delete(file);
+        }
+
+        [Theory]
+        [InlineData("langsetLANPort")]
+        [InlineData("langsetUSBPort")]
+        public void FirmwareDownloadOfAMissingFileFailsAndClosesThePort(string interfaceButton)
+        {
+            Choose(interfaceButton);
+            string file = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".bin");
+            Field<TextBox>("fwFile").Text = file;
+            if (interfaceButton == "langsetLANPort")
+                AnswerPassword("0000");
+            string shown = null;
+            bool exit = false;
+            Ui.Answer(form => form is PrinterHandshake && ((PrinterHandshake)form).printerData[0] == file, dialog =>
+            {
+                Thread.Sleep(500);
+                Application.DoEvents();
+                shown = Ui.Find<RichTextBox>(dialog, "resultMsg").Text;
+                exit = Ui.Find<Button>(dialog, "langsetExit").Visible;
+                dialog.DialogResult = DialogResult.Cancel;
+            });
+            Click("langFWDownload");
+            Assert.True(exit);
+            Assert.Equal("Writing to the printer failed.", shown);
+            Ui.Eventually(() => console.ToString().Contains("connection closed: 0 bytes"));
         }
 
         [Theory]
