@@ -1332,6 +1332,11 @@ namespace NetSetting
                             }
                         }
 
+                        if (bDisableActiveResponse == 1) // restore to active response
+                        {
+                            RestoreActiveResponseQLabelSDKProcess();
+                        }
+
                         if (string.IsNullOrEmpty(resultString))
                         {
                             printjob1.closeport();
@@ -1340,11 +1345,6 @@ namespace NetSetting
                         {
                             string[] substr = new string[1] { "\r\n" };
                             this.printerData = resultString.Split(substr, StringSplitOptions.RemoveEmptyEntries);
-
-                            if (bDisableActiveResponse == 1) // restore to active response
-                            {
-                                RestoreActiveResponseQLabelSDKProcess();
-                            }
 
                             printjob1.closeport();
 
