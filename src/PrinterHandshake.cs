@@ -1772,60 +1772,65 @@ namespace NetSetting
             if (printjob1.openport() == true)
             {
                 System.IO.BinaryReader br = null;
-                long Pos = 0;
-                long Len = 0;
-                bool writeError = false;
                 try
                 {
                     br = new System.IO.BinaryReader(System.IO.File.Open(printerData[0], System.IO.FileMode.Open, System.IO.FileAccess.Read, System.IO.FileShare.ReadWrite));
-                    Len = br.BaseStream.Length;
                 }
                 catch (Exception)
                 {
                     // file open error
-                    printjob1.closeport();
-                    writeError = true;
                 }
 
-                byte[] bytes;
-                IntPtr InPtr;
-                while (Pos < Len)
+                if (br == null)
                 {
-                    // The file is sent in 5120-byte chunks; a 12000-byte file goes as 5120,
-                    // 5120 and 1760 bytes.
-                    bytes = br.ReadBytes(5120);
-                    
-                    if (bytes.Length == 0)   //EOF Id
-                    {
-                        break;
-                    }
+                    printjob1.closeport();
+                }
+                else
+                {
+                    long Pos = 0;
+                    long Len = br.BaseStream.Length;
+                    bool writeError = false;
 
-                    // Each chunk gets its own unmanaged copy, freed before the next read or on
-                    // failure.
-                    InPtr = System.Runtime.InteropServices.Marshal.AllocHGlobal(bytes.Length);
-                    System.Runtime.InteropServices.Marshal.Copy(bytes, 0, InPtr, bytes.Length);
-
-                    if (QLabelSDK.PrintJob.SendBuf(InPtr, bytes.Length) == 0)
+                    byte[] bytes;
+                    IntPtr InPtr;
+                    while (Pos < Len)
                     {
+                        // The file is sent in 5120-byte chunks; a 12000-byte file goes as 5120,
+                        // 5120 and 1760 bytes.
+                        bytes = br.ReadBytes(5120);
+                        
+                        if (bytes.Length == 0)   //EOF Id
+                        {
+                            break;
+                        }
+
+                        // Each chunk gets its own unmanaged copy, freed before the next read or on
+                        // failure.
+                        InPtr = System.Runtime.InteropServices.Marshal.AllocHGlobal(bytes.Length);
+                        System.Runtime.InteropServices.Marshal.Copy(bytes, 0, InPtr, bytes.Length);
+
+                        if (QLabelSDK.PrintJob.SendBuf(InPtr, bytes.Length) == 0)
+                        {
+                            System.Runtime.InteropServices.Marshal.FreeHGlobal(InPtr);
+                            printjob1.closeport();
+                            br.Close();
+                            writeError = true;
+                            break;
+                        }
+
                         System.Runtime.InteropServices.Marshal.FreeHGlobal(InPtr);
-                        printjob1.closeport();
-                        br.Close();
-                        writeError = true;
-                        break;
+                        Pos += bytes.Length;
+                        this.progressBar.Text = Pos.ToString() + " / " + Len;
                     }
 
-                    System.Runtime.InteropServices.Marshal.FreeHGlobal(InPtr);
-                    Pos += bytes.Length;
-                    this.progressBar.Text = Pos.ToString() + " / " + Len;
-                }
+                    if (!writeError)
+                    {
+                        br.Close();
+                        printjob1.closeport();
 
-                if (!writeError)
-                {
-                    br.Close();
-                    printjob1.closeport();
-
-                    this.DialogResult = System.Windows.Forms.DialogResult.OK;
-                    return;
+                        this.DialogResult = System.Windows.Forms.DialogResult.OK;
+                        return;
+                    }
                 }
             }
 
