@@ -1939,7 +1939,7 @@ namespace NetSetting
                 SocketSDK.SocketSDK.NetworkIP = LongToIP(this.printjob1.NetworkIPAddress);
                 SocketSDK.SocketSDK.PortNo = this.printjob1.NetworkPort;
 
-                System.Threading.Thread serialThread = new System.Threading.Thread(this.SetPrinterCofigHandshakeThread);
+                System.Threading.Thread serialThread = new System.Threading.Thread(this.SetPrinterConfigHandshakeThread);
                 serialThread.Start();
             }
             else if (printjob1.CommunicationType == CommunicationType.USB_DIRECT_TYPE
@@ -1947,12 +1947,12 @@ namespace NetSetting
             || printjob1.CommunicationType == CommunicationType.USB_SPOOLER_PORT_TYPE
             || printjob1.CommunicationType == CommunicationType.USB_AUTO_DETECTION)
             {
-                System.Threading.Thread serialThread = new System.Threading.Thread(this.SetPrinterCofigUSBHandshakeThread);
+                System.Threading.Thread serialThread = new System.Threading.Thread(this.SetPrinterConfigUSBHandshakeThread);
                 serialThread.Start();
             }
             else if (printjob1.CommunicationType == CommunicationType.SPOOLER_INSTALL)
             {
-                System.Threading.Thread serialThread = new System.Threading.Thread(this.SetPrinterCofigUSBHandshakeThread);
+                System.Threading.Thread serialThread = new System.Threading.Thread(this.SetPrinterConfigUSBHandshakeThread);
                 serialThread.Start();
             }
             else
@@ -1972,7 +1972,7 @@ namespace NetSetting
         /// <summary>
         /// Sends printerData[0] verbatim and reads no reply.
         /// </summary>
-        private void SetPrinterCofigHandshakeThread()
+        private void SetPrinterConfigHandshakeThread()
         {
             if (SocketSDK.SocketSDK.OpenPort() == true)
             {
@@ -1999,7 +1999,7 @@ namespace NetSetting
         /// Sends printerData[0] verbatim and reads no reply, the same USB write as restore
         /// defaults.
         /// </summary>
-        private void SetPrinterCofigUSBHandshakeThread()
+        private void SetPrinterConfigUSBHandshakeThread()
         {
             GotoDefaultCommandUSBHandshakeThread();
         }
