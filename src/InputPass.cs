@@ -103,7 +103,7 @@ namespace NetSetting
 			this.highlighter1.SetHighlightOnFocus(this.langCancel, ((bool)(resources.GetObject("langCancel.HighlightOnFocus"))));
 			this.langCancel.Name = "langCancel";
 			this.langCancel.Style = DevComponents.DotNetBar.eDotNetBarStyle.Office2007;
-			this.langCancel.Click += new System.EventHandler(this.buttonX1_Click);
+			this.langCancel.Click += new System.EventHandler(this.langCancel_Click);
 			// 
 			// langOK
 			// 
@@ -178,10 +178,7 @@ namespace NetSetting
 			InitializeComponent();
 		}
 
-		/// <summary>
-		/// Wired to langCancel's Click.
-		/// </summary>
-		private void buttonX1_Click(object sender, System.EventArgs e)
+		private void langCancel_Click(object sender, System.EventArgs e)
 		{
 			this.DialogResult = DialogResult.Cancel;
 		}
