@@ -40,7 +40,7 @@ namespace NetSetting
         /// gets write replies into the same slots. USB gets replace the whole array with the reply
         /// lines, so its length then follows the reply rather than staying 22.
         /// </summary>
-        public string[] printerData = new string[22];
+        public string[] printerData = new string[MaxSet];
         public string paramString;
         public string command;
 
@@ -440,7 +440,7 @@ namespace NetSetting
                 bool writeError = false;
 
                 //Send setting command
-                for (int index = 0; index < 3; index++)
+                for (int index = 0; index < IPGetCommand.Length; index++)
                 {
                     string strCommand = this.printerData[index] + "\r\n";
                     byte[] bytes = System.Text.Encoding.UTF8.GetBytes(strCommand);
@@ -493,7 +493,7 @@ namespace NetSetting
                 bool writeError = false;
 
                 //Send setting command
-                for (int index = 0; index < 3; index++)
+                for (int index = 0; index < IPGetCommand.Length; index++)
                 {
                     string strCommand = this.printerData[index];
 
