@@ -56,8 +56,7 @@ namespace NetSetting
         {
             try
             {
-                bool result = false;
-                result = SocketSDK.SocketSDK.OpenPort();
+                bool result = SocketSDK.SocketSDK.OpenPort();
                 if (result)
                 {
                     // Reading starts only after a successful open; the loop never ends on its own
