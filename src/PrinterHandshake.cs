@@ -540,7 +540,7 @@ namespace NetSetting
                 {
                     // Removing this byte's share leaves only the lower bytes for the next pass.
                     // When add is 0 there is nothing to remove.
-                    longIP = longIP - (long)(add * Math.Pow(256, (double)(3 - i)));
+                    longIP = longIP - (long)(add * Math.Pow(256, (3 - i)));
                 }
                 if (i == 0)
                 {
@@ -1128,8 +1128,7 @@ namespace NetSetting
                 //Send setting command
                 for (int index = 0; index < AlertPathCommand.Length; index++)
                 {
-                    string strCommand = this.printerData[index];
-                    strCommand = this.printerData[index] + "\r\n";
+                    string strCommand = this.printerData[index] + "\r\n";
 
                     byte[] bytes = System.Text.Encoding.UTF8.GetBytes(strCommand);
                     IntPtr InPtr = System.Runtime.InteropServices.Marshal.AllocHGlobal(bytes.Length);
