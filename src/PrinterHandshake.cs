@@ -220,21 +220,21 @@ namespace NetSetting
                 SocketSDK.SocketSDK.NetworkIP = LongToIP(this.printjob1.NetworkIPAddress);
                 SocketSDK.SocketSDK.PortNo = this.printjob1.NetworkPort;
 
-                System.Threading.Thread serialThread = new System.Threading.Thread(this.GotoDefaultCommandHandshakeThread);
-                serialThread.Start();
+                System.Threading.Thread handshakeThread = new System.Threading.Thread(this.GotoDefaultCommandHandshakeThread);
+                handshakeThread.Start();
             }
             else if (printjob1.CommunicationType == CommunicationType.USB_DIRECT_TYPE
             || printjob1.CommunicationType == CommunicationType.USB_SPOOLER_NAME_TYPE
             || printjob1.CommunicationType == CommunicationType.USB_SPOOLER_PORT_TYPE
             || printjob1.CommunicationType == CommunicationType.USB_AUTO_DETECTION)
             {
-                System.Threading.Thread serialThread = new System.Threading.Thread(this.GotoDefaultCommandUSBHandshakeThread);
-                serialThread.Start();
+                System.Threading.Thread handshakeThread = new System.Threading.Thread(this.GotoDefaultCommandUSBHandshakeThread);
+                handshakeThread.Start();
             }
             else if (printjob1.CommunicationType == CommunicationType.SPOOLER_INSTALL)
             {
-                System.Threading.Thread serialThread = new System.Threading.Thread(this.GotoDefaultCommandUSBHandshakeThread);
-                serialThread.Start();
+                System.Threading.Thread handshakeThread = new System.Threading.Thread(this.GotoDefaultCommandUSBHandshakeThread);
+                handshakeThread.Start();
             }
             else
             {
@@ -260,21 +260,21 @@ namespace NetSetting
                 SocketSDK.SocketSDK.NetworkIP = LongToIP(this.printjob1.NetworkIPAddress);
                 SocketSDK.SocketSDK.PortNo = this.printjob1.NetworkPort;
 
-                System.Threading.Thread serialThread = new System.Threading.Thread(this.SetAlertMsgCommandHandshakeThread);
-                serialThread.Start();
+                System.Threading.Thread handshakeThread = new System.Threading.Thread(this.SetAlertMsgCommandHandshakeThread);
+                handshakeThread.Start();
             }
             else if (printjob1.CommunicationType == CommunicationType.USB_DIRECT_TYPE
             || printjob1.CommunicationType == CommunicationType.USB_SPOOLER_NAME_TYPE
             || printjob1.CommunicationType == CommunicationType.USB_SPOOLER_PORT_TYPE
             || printjob1.CommunicationType == CommunicationType.USB_AUTO_DETECTION)
             {
-                System.Threading.Thread serialThread = new System.Threading.Thread(this.SetAlertMsgCommandUSBHandshakeThread);
-                serialThread.Start();
+                System.Threading.Thread handshakeThread = new System.Threading.Thread(this.SetAlertMsgCommandUSBHandshakeThread);
+                handshakeThread.Start();
             }
             else if (printjob1.CommunicationType == CommunicationType.SPOOLER_INSTALL)
             {
-                System.Threading.Thread serialThread = new System.Threading.Thread(this.SetAlertMsgCommandUSBHandshakeThread);
-                serialThread.Start();
+                System.Threading.Thread handshakeThread = new System.Threading.Thread(this.SetAlertMsgCommandUSBHandshakeThread);
+                handshakeThread.Start();
             }
             else
             {
@@ -299,21 +299,21 @@ namespace NetSetting
                 SocketSDK.SocketSDK.NetworkIP = LongToIP(this.printjob1.NetworkIPAddress);
                 SocketSDK.SocketSDK.PortNo = this.printjob1.NetworkPort;
 
-                System.Threading.Thread serialThread = new System.Threading.Thread(this.GetFWVersionHandshakeThread);
-                serialThread.Start();
+                System.Threading.Thread handshakeThread = new System.Threading.Thread(this.GetFWVersionHandshakeThread);
+                handshakeThread.Start();
             }
             else if (printjob1.CommunicationType == CommunicationType.USB_DIRECT_TYPE
             || printjob1.CommunicationType == CommunicationType.USB_SPOOLER_NAME_TYPE
             || printjob1.CommunicationType == CommunicationType.USB_SPOOLER_PORT_TYPE
             || printjob1.CommunicationType == CommunicationType.USB_AUTO_DETECTION)
             {
-                System.Threading.Thread serialThread = new System.Threading.Thread(this.GetFWVersionUSBHandshakeThread);
-                serialThread.Start();
+                System.Threading.Thread handshakeThread = new System.Threading.Thread(this.GetFWVersionUSBHandshakeThread);
+                handshakeThread.Start();
             }
             else if (printjob1.CommunicationType == CommunicationType.SPOOLER_INSTALL)
             {
-                System.Threading.Thread serialThread = new System.Threading.Thread(this.GetFWVersionUSBHandshakeThread);
-                serialThread.Start();
+                System.Threading.Thread handshakeThread = new System.Threading.Thread(this.GetFWVersionUSBHandshakeThread);
+                handshakeThread.Start();
             }
             else
             {
@@ -336,8 +336,8 @@ namespace NetSetting
             SocketSDK.SocketSDK.NetworkIP = LongToIP(this.printjob1.NetworkIPAddress);
             SocketSDK.SocketSDK.PortNo = this.printjob1.NetworkPort;
 
-            System.Threading.Thread serialThread = new System.Threading.Thread(this.GetPasswordHandshakeThread);
-            serialThread.Start();
+            System.Threading.Thread handshakeThread = new System.Threading.Thread(this.GetPasswordHandshakeThread);
+            handshakeThread.Start();
         }
         /// <summary>
         /// This is network only, like StartPassword. printerData[0] holds the query, and the reply
@@ -348,8 +348,8 @@ namespace NetSetting
             SocketSDK.SocketSDK.NetworkIP = LongToIP(this.printjob1.NetworkIPAddress);
             SocketSDK.SocketSDK.PortNo = this.printjob1.NetworkPort;
 
-            System.Threading.Thread serialThread = new System.Threading.Thread(this.GetConfigHandshakeThread);
-            serialThread.Start();
+            System.Threading.Thread handshakeThread = new System.Threading.Thread(this.GetConfigHandshakeThread);
+            handshakeThread.Start();
         }
 
         private void StartGetIPData()
@@ -362,21 +362,21 @@ namespace NetSetting
                 SocketSDK.SocketSDK.NetworkIP = LongToIP(this.printjob1.NetworkIPAddress);
                 SocketSDK.SocketSDK.PortNo = this.printjob1.NetworkPort;
 
-                System.Threading.Thread serialThread = new System.Threading.Thread(this.GetIPCommandHandshakeThread);
-                serialThread.Start();
+                System.Threading.Thread handshakeThread = new System.Threading.Thread(this.GetIPCommandHandshakeThread);
+                handshakeThread.Start();
             }
             else if (printjob1.CommunicationType == CommunicationType.USB_DIRECT_TYPE
             || printjob1.CommunicationType == CommunicationType.USB_SPOOLER_NAME_TYPE
             || printjob1.CommunicationType == CommunicationType.USB_SPOOLER_PORT_TYPE
             || printjob1.CommunicationType == CommunicationType.USB_AUTO_DETECTION)
             {
-                System.Threading.Thread serialThread = new System.Threading.Thread(this.GetIPCommandUSBHandshakeThread);
-                serialThread.Start();
+                System.Threading.Thread handshakeThread = new System.Threading.Thread(this.GetIPCommandUSBHandshakeThread);
+                handshakeThread.Start();
             }
             else if (this.printjob1.CommunicationType == CommunicationType.SPOOLER_INSTALL)
             {
-                System.Threading.Thread serialThread = new System.Threading.Thread(this.GetIPCommandUSBHandshakeThread);
-                serialThread.Start();
+                System.Threading.Thread handshakeThread = new System.Threading.Thread(this.GetIPCommandUSBHandshakeThread);
+                handshakeThread.Start();
             }
             else
             {
@@ -398,21 +398,21 @@ namespace NetSetting
                 SocketSDK.SocketSDK.NetworkIP = LongToIP(this.printjob1.NetworkIPAddress);
                 SocketSDK.SocketSDK.PortNo = this.printjob1.NetworkPort;
 
-                System.Threading.Thread serialThread = new System.Threading.Thread(this.SetIPCommandHandshakeThread);
-                serialThread.Start();
+                System.Threading.Thread handshakeThread = new System.Threading.Thread(this.SetIPCommandHandshakeThread);
+                handshakeThread.Start();
             }
             else if (printjob1.CommunicationType == CommunicationType.USB_DIRECT_TYPE
             || printjob1.CommunicationType == CommunicationType.USB_SPOOLER_NAME_TYPE
             || printjob1.CommunicationType == CommunicationType.USB_SPOOLER_PORT_TYPE
             || printjob1.CommunicationType == CommunicationType.USB_AUTO_DETECTION)
             {
-                System.Threading.Thread serialThread = new System.Threading.Thread(this.SetIPCommandUSBHandshakeThread);
-                serialThread.Start();
+                System.Threading.Thread handshakeThread = new System.Threading.Thread(this.SetIPCommandUSBHandshakeThread);
+                handshakeThread.Start();
             }
             else if (printjob1.CommunicationType == CommunicationType.SPOOLER_INSTALL)
             {
-                System.Threading.Thread serialThread = new System.Threading.Thread(this.SetIPCommandUSBHandshakeThread);
-                serialThread.Start();
+                System.Threading.Thread handshakeThread = new System.Threading.Thread(this.SetIPCommandUSBHandshakeThread);
+                handshakeThread.Start();
             }
             else
             {
@@ -850,21 +850,21 @@ namespace NetSetting
                 SocketSDK.SocketSDK.NetworkIP = LongToIP(this.printjob1.NetworkIPAddress);
                 SocketSDK.SocketSDK.PortNo = this.printjob1.NetworkPort;
 
-                System.Threading.Thread serialThread = new System.Threading.Thread(this.GetAlertPathCommandHandshakeThread);
-                serialThread.Start();
+                System.Threading.Thread handshakeThread = new System.Threading.Thread(this.GetAlertPathCommandHandshakeThread);
+                handshakeThread.Start();
             }
             else if (printjob1.CommunicationType == CommunicationType.USB_DIRECT_TYPE
             || printjob1.CommunicationType == CommunicationType.USB_SPOOLER_NAME_TYPE
             || printjob1.CommunicationType == CommunicationType.USB_SPOOLER_PORT_TYPE
             || printjob1.CommunicationType == CommunicationType.USB_AUTO_DETECTION)
             {
-                System.Threading.Thread serialThread = new System.Threading.Thread(this.GetAlertPathUSBHandshakeThread);
-                serialThread.Start();
+                System.Threading.Thread handshakeThread = new System.Threading.Thread(this.GetAlertPathUSBHandshakeThread);
+                handshakeThread.Start();
             }
             else if (printjob1.CommunicationType == CommunicationType.SPOOLER_INSTALL)
             {
-                System.Threading.Thread serialThread = new System.Threading.Thread(this.GetAlertPathUSBHandshakeThread);
-                serialThread.Start();
+                System.Threading.Thread handshakeThread = new System.Threading.Thread(this.GetAlertPathUSBHandshakeThread);
+                handshakeThread.Start();
 
             }
             else
@@ -1032,21 +1032,21 @@ namespace NetSetting
                 SocketSDK.SocketSDK.NetworkIP = LongToIP(this.printjob1.NetworkIPAddress);
                 SocketSDK.SocketSDK.PortNo = this.printjob1.NetworkPort;
 
-                System.Threading.Thread serialThread = new System.Threading.Thread(this.SetAlertPathCommandHandshakeThread);
-                serialThread.Start();
+                System.Threading.Thread handshakeThread = new System.Threading.Thread(this.SetAlertPathCommandHandshakeThread);
+                handshakeThread.Start();
             }
             else if (printjob1.CommunicationType == CommunicationType.USB_DIRECT_TYPE
             || printjob1.CommunicationType == CommunicationType.USB_SPOOLER_NAME_TYPE
             || printjob1.CommunicationType == CommunicationType.USB_SPOOLER_PORT_TYPE
             || printjob1.CommunicationType == CommunicationType.USB_AUTO_DETECTION)
             {
-                System.Threading.Thread serialThread = new System.Threading.Thread(this.SetAlertPathUSBHandshakeThread);
-                serialThread.Start();
+                System.Threading.Thread handshakeThread = new System.Threading.Thread(this.SetAlertPathUSBHandshakeThread);
+                handshakeThread.Start();
             }
             else if (printjob1.CommunicationType == CommunicationType.SPOOLER_INSTALL)
             {
-                System.Threading.Thread serialThread = new System.Threading.Thread(this.SetAlertPathUSBHandshakeThread);
-                serialThread.Start();
+                System.Threading.Thread handshakeThread = new System.Threading.Thread(this.SetAlertPathUSBHandshakeThread);
+                handshakeThread.Start();
             }
             else
             {
@@ -1169,21 +1169,21 @@ namespace NetSetting
                 SocketSDK.SocketSDK.NetworkIP = LongToIP(this.printjob1.NetworkIPAddress);
                 SocketSDK.SocketSDK.PortNo = this.printjob1.NetworkPort;
 
-                System.Threading.Thread serialThread = new System.Threading.Thread(this.GetAlertMsgCommandHandshakeThread);
-                serialThread.Start();
+                System.Threading.Thread handshakeThread = new System.Threading.Thread(this.GetAlertMsgCommandHandshakeThread);
+                handshakeThread.Start();
             }
             else if (printjob1.CommunicationType == CommunicationType.USB_DIRECT_TYPE
             || printjob1.CommunicationType == CommunicationType.USB_SPOOLER_NAME_TYPE
                 || printjob1.CommunicationType == CommunicationType.USB_SPOOLER_PORT_TYPE
             || printjob1.CommunicationType == CommunicationType.USB_AUTO_DETECTION)
             {
-                System.Threading.Thread serialThread = new System.Threading.Thread(this.GetAlertMsgUSBHandshakeThread);
-                serialThread.Start();
+                System.Threading.Thread handshakeThread = new System.Threading.Thread(this.GetAlertMsgUSBHandshakeThread);
+                handshakeThread.Start();
             }
             else if (printjob1.CommunicationType == CommunicationType.SPOOLER_INSTALL)
             {
-                System.Threading.Thread serialThread = new System.Threading.Thread(this.GetAlertMsgUSBHandshakeThread);
-                serialThread.Start();
+                System.Threading.Thread handshakeThread = new System.Threading.Thread(this.GetAlertMsgUSBHandshakeThread);
+                handshakeThread.Start();
             }
             else
             {
@@ -1665,21 +1665,21 @@ namespace NetSetting
                 SocketSDK.SocketSDK.NetworkIP = LongToIP(this.printjob1.NetworkIPAddress);
                 SocketSDK.SocketSDK.PortNo = this.printjob1.NetworkPort;
 
-                System.Threading.Thread serialThread = new System.Threading.Thread(this.FWDownloadHandshakeThread);
-                serialThread.Start();
+                System.Threading.Thread handshakeThread = new System.Threading.Thread(this.FWDownloadHandshakeThread);
+                handshakeThread.Start();
             }
             else if (printjob1.CommunicationType == CommunicationType.USB_DIRECT_TYPE
             || printjob1.CommunicationType == CommunicationType.USB_SPOOLER_NAME_TYPE
             || printjob1.CommunicationType == CommunicationType.USB_SPOOLER_PORT_TYPE
             || printjob1.CommunicationType == CommunicationType.USB_AUTO_DETECTION)
             {
-                System.Threading.Thread serialThread = new System.Threading.Thread(this.FWDownloadUSBHandshakeThread);
-                serialThread.Start();
+                System.Threading.Thread handshakeThread = new System.Threading.Thread(this.FWDownloadUSBHandshakeThread);
+                handshakeThread.Start();
             }
             else if (printjob1.CommunicationType == CommunicationType.SPOOLER_INSTALL)
             {
-                System.Threading.Thread serialThread = new System.Threading.Thread(this.FWDownloadUSBHandshakeThread);
-                serialThread.Start();
+                System.Threading.Thread handshakeThread = new System.Threading.Thread(this.FWDownloadUSBHandshakeThread);
+                handshakeThread.Start();
             }
             else
             {
@@ -1938,21 +1938,21 @@ namespace NetSetting
                 SocketSDK.SocketSDK.NetworkIP = LongToIP(this.printjob1.NetworkIPAddress);
                 SocketSDK.SocketSDK.PortNo = this.printjob1.NetworkPort;
 
-                System.Threading.Thread serialThread = new System.Threading.Thread(this.SetPrinterConfigHandshakeThread);
-                serialThread.Start();
+                System.Threading.Thread handshakeThread = new System.Threading.Thread(this.SetPrinterConfigHandshakeThread);
+                handshakeThread.Start();
             }
             else if (printjob1.CommunicationType == CommunicationType.USB_DIRECT_TYPE
             || printjob1.CommunicationType == CommunicationType.USB_SPOOLER_NAME_TYPE
             || printjob1.CommunicationType == CommunicationType.USB_SPOOLER_PORT_TYPE
             || printjob1.CommunicationType == CommunicationType.USB_AUTO_DETECTION)
             {
-                System.Threading.Thread serialThread = new System.Threading.Thread(this.SetPrinterConfigUSBHandshakeThread);
-                serialThread.Start();
+                System.Threading.Thread handshakeThread = new System.Threading.Thread(this.SetPrinterConfigUSBHandshakeThread);
+                handshakeThread.Start();
             }
             else if (printjob1.CommunicationType == CommunicationType.SPOOLER_INSTALL)
             {
-                System.Threading.Thread serialThread = new System.Threading.Thread(this.SetPrinterConfigUSBHandshakeThread);
-                serialThread.Start();
+                System.Threading.Thread handshakeThread = new System.Threading.Thread(this.SetPrinterConfigUSBHandshakeThread);
+                handshakeThread.Start();
             }
             else
             {
