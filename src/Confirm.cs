@@ -52,7 +52,7 @@ namespace NetSetting
             this.langMarning = new LabelX();
             this.highlighter1 = new DevComponents.DotNetBar.Validator.Highlighter();
             this.panelEx1.SuspendLayout();
-            base.SuspendLayout();
+            this.SuspendLayout();
 
             this.panelEx1.AccessibleDescription = null;
             this.panelEx1.AccessibleName = null;
@@ -150,7 +150,7 @@ namespace NetSetting
             this.ShowIcon = false;
             this.ShowInTaskbar = false;
             this.panelEx1.ResumeLayout(false);
-            base.ResumeLayout(false);
+            this.ResumeLayout(false);
         }
 
         private void langYes_Click(object sender, EventArgs e)
